@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Xml.Linq;
+using CALTATO.Department.ANS.Web.Model.BusinessAssociates;
+using CALTATO.Department.ANS.Web.Model.Interfaces;
+
+namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
+{
+    public class AddressRepository : IAddressRepository
+    {
+        /// <summary>
+        /// Resolved when the repository is constructed, so it can only be created during a web
+        /// request where HttpContext.Current is set.
+        /// </summary>
+        private readonly string fileName = HttpContext.Current.Server.MapPath("~/App_Data/ba_addr.xml");
+
+        public AddressRepository()
+        {
+
+        }
+
+        public IEnumerable<Address> GetAddresses()
+        {
+            XDocument xDoc = XDocument.Load(fileName);
+
+            // Every Address attribute must be present; a missing one throws NullReferenceException
+            // and a non-numeric key throws FormatException.
+            var records = from ba in xDoc.Descendants("Address")
+                          select new Address
+                          {
+                              AddressID = Convert.ToInt32(ba.Attribute("BAAddressAddonKey").Value),
+                              BAKey = Convert.ToInt32(ba.Attribute("BAKey").Value),
+                              Purpose = ba.Attribute("Purpose").Value,
+                              AddressDetails = ba.Attribute("AddressLine").Value,
+                              City = ba.Attribute("City").Value,
+                              Province = ba.Attribute("ProvinceState").Value,
+                              Zipcode = ba.Attribute("PostalZipcode").Value,
+                              Country = ba.Attribute("Country").Value,
+                              Phone = ba.Attribute("BATelephoneNumber").Value,
+                              Fax = ba.Attribute("BAFaxNumber").Value,
+                              Email = ba.Attribute("BAEmailAddress").Value,
+                          };
+
+            // Copying into a list runs the query once here, so the file is read and parsed before
+            // returning.
+            List<Address> item = new List<Address>();
+            item.AddRange(records.ToList());
+
+            return item;
+        }
+
+        public Dictionary<String, String> GetAddressPurposes()
+        {
+            // Keys are identifiers and values are display text; a new dictionary is built on each
+            // call.
+            Dictionary<string, string> addressPurposes = new Dictionary<string, string>()
+            {
+                {"Corporate","CORPORATE"},
+                {"Land_Tenure", "LAND TENURE"},
+                {"Mineral_Tax", "MINERAL TAX"},
+                {"Surface", "SURFACE"},
+                {"Surface1", "SURFACE 1"},
+                {"Surface2", "SURFACE 2"},
+                {"Surface3", "SURFACE 3"}
+            };
+
+            return addressPurposes;
+        }
+
+        public Tuple<bool, string, int> Add(Address ba)
+        {
+            // The key is random in 5 to 9998 and is not checked against existing keys, so
+            // duplicates can occur.
+            var randAddressID = new Random().Next(5, 9999);
+
+            var xDoc = XDocument.Load(fileName);
+            // Needs a BA_ADDRESSES root with at least one child node; an empty root makes LastNode
+            // null.
+            var elem = xDoc.Element("BA_ADDRESSES").LastNode;
+            elem.AddAfterSelf(new XElement("Address",
+                              new XAttribute("BAAddressAddonKey", randAddressID),
+                              new XAttribute("BAKey", ba.BAKey),
+                              new XAttribute("Purpose", ba.Purpose),
+                              new XAttribute("AddressLine", ba.AddressDetails),
+                              new XAttribute("City", ba.City),
+                              new XAttribute("ProvinceState", ba.Province),
+                              new XAttribute("PostalZipcode", ba.Zipcode),
+                              new XAttribute("Country", ba.Country),
+                              new XAttribute("BATelephoneNumber", ba.Phone),
+                              new XAttribute("BAFaxNumber", ba.Fax),
+                              new XAttribute("BAEmailAddress", ba.Email)
+                            ));
+
+            // Rewrites the whole file; concurrent adds can overwrite each other.
+            xDoc.Save(fileName);
+
+            return Tuple.Create(true, "Record Inserted Successfully", randAddressID);
+        }
+
+        /// <summary>
+        /// Always reports success without changing the file.
+        /// </summary>
+        public Tuple<bool, string> Edit(Address ba)
+        {
+            return Tuple.Create(true, "Record Updated Successfully");
+        }
+    }
+
+}
