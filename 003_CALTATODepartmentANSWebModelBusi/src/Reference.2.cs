@@ -8,7 +8,7 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociateService {
     [System.Runtime.Serialization.DataContractAttribute(Name="AddrPurpByBAKeyForANSBase", Namespace="http://schemas.datacontract.org/2004/07/CALTATO.Department.FDN2.BusinessObject.Busin" +
         "essAssociate", IsReference=true)]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CALTATO.Department.ANS.Web.Model.BusinessAssociateService.uprfdnAddrPurpByBAKeyForANS_Result))]
-    public partial class AddrPurpByBAKeyForANSBase : CALTATO.Department.CommLib.Common.BusinessObjectBase {
+    public partial class AddrPurpByBAKeyForANSBase : BusinessObjectBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string AddressIDField;
@@ -169,7 +169,7 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociateService {
     [System.Runtime.Serialization.DataContractAttribute(Name="BAByBAKeyForANSBase", Namespace="http://schemas.datacontract.org/2004/07/CALTATO.Department.FDN2.BusinessObject.Busin" +
         "essAssociate", IsReference=true)]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CALTATO.Department.ANS.Web.Model.BusinessAssociateService.uprfdnBAByBAKeyForANS_Result))]
-    public partial class BAByBAKeyForANSBase : CALTATO.Department.CommLib.Common.BusinessObjectBase {
+    public partial class BAByBAKeyForANSBase : BusinessObjectBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string AmalgBAIdentifierField;
@@ -922,7 +922,7 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociateService {
     [System.Runtime.Serialization.DataContractAttribute(Name="BALegalNameHForANSBase", Namespace="http://schemas.datacontract.org/2004/07/CALTATO.Department.FDN2.BusinessObject.Busin" +
         "essAssociate", IsReference=true)]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(CALTATO.Department.ANS.Web.Model.BusinessAssociateService.uprfdnBALegalNameHForANS_Result))]
-    public partial class BALegalNameHForANSBase : CALTATO.Department.CommLib.Common.BusinessObjectBase {
+    public partial class BALegalNameHForANSBase : BusinessObjectBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string BAIdentifierField;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using CALTATO.Department.ANS.Web.Common.BusinessObject;
 
 
 namespace CALTATO.Department.ANS.Web.Model.NaturalGasService

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using CALTATO.Department.ANS.Web.Common.BusinessObject;
 
 namespace CALTATO.Department.ANS.Web.Model.NaturalGasService
 {
