@@ -71,15 +71,27 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
 
         public Tuple<bool, string, int> Add(Address ba)
         {
-            // The key is random in 5 to 9998 and is not checked against existing keys, so
-            // duplicates can occur.
-            var randAddressID = new Random().Next(5, 9999);
-
             var xDoc = XDocument.Load(fileName);
-            // Needs a BA_ADDRESSES root with at least one child node; an empty root makes LastNode
-            // null.
-            var elem = xDoc.Element("BA_ADDRESSES").LastNode;
-            elem.AddAfterSelf(new XElement("Address",
+            var root = xDoc.Element("BA_ADDRESSES");
+
+            // The key is random in 5 to 9998, drawn again while an address already has it.
+            var keys = new HashSet<string>(root.Elements("Address").Select(a => (string)a.Attribute("BAAddressAddonKey")));
+            var random = new Random();
+            var randAddressID = random.Next(5, 9999);
+            while (keys.Contains(randAddressID.ToString()))
+                randAddressID = random.Next(5, 9999);
+
+            root.Add(ToElement(randAddressID, ba));
+
+            // Rewrites the whole file; concurrent adds can overwrite each other.
+            xDoc.Save(fileName);
+
+            return Tuple.Create(true, "Record Inserted Successfully", randAddressID);
+        }
+
+        private static XElement ToElement(int randAddressID, Address ba)
+        {
+            return new XElement("Address",
                               new XAttribute("BAAddressAddonKey", randAddressID),
                               new XAttribute("BAKey", ba.BAKey),
                               new XAttribute("Purpose", ba.Purpose),
@@ -91,19 +103,22 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
                               new XAttribute("BATelephoneNumber", ba.Phone),
                               new XAttribute("BAFaxNumber", ba.Fax),
                               new XAttribute("BAEmailAddress", ba.Email)
-                            ));
-
-            // Rewrites the whole file; concurrent adds can overwrite each other.
-            xDoc.Save(fileName);
-
-            return Tuple.Create(true, "Record Inserted Successfully", randAddressID);
+                            );
         }
 
         /// <summary>
-        /// Always reports success without changing the file.
+        /// Rewrites the stored address whose key is ba.AddressID.
         /// </summary>
         public Tuple<bool, string> Edit(Address ba)
         {
+            var xDoc = XDocument.Load(fileName);
+            var elem = xDoc.Descendants("Address").FirstOrDefault(a => (string)a.Attribute("BAAddressAddonKey") == ba.AddressID.ToString());
+            if (elem == null)
+                return Tuple.Create(false, "Record Not Found");
+
+            elem.ReplaceWith(ToElement(ba.AddressID, ba));
+            xDoc.Save(fileName);
+
             return Tuple.Create(true, "Record Updated Successfully");
         }
     }
