@@ -4,6 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Hosting;
 using CALTATO.Department.ANS.Utility;
+using CALTATO.Department.ANS.Web.Model.BAAddOnService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociates;
 
 namespace Example
@@ -50,6 +51,13 @@ namespace Example
             PrintAddresses(repository);
             foreach (var purpose in repository.GetAddressPurposes())
                 Console.WriteLine("Purpose {0}: {1}", purpose.Key, purpose.Value);
+
+            var addonClient = new BAAddonClient();
+            var inserted = addonClient.InsertBAAddon("Foothills Gas Marketing Ltd.");
+            Console.WriteLine("BA add-on inserted: {0}, {1}, key {2}", inserted.Item1, inserted.Item2, inserted.Item3);
+            foreach (var addon in addonClient.GetBAAddonQuickSearch("foothills"))
+                Console.WriteLine("BA add-on found: {0} {1} (active {2})", addon.BAKey, addon.BALegalName, addon.IsActive);
+            addonClient.Close();
         }
 
         private static void PrintAddresses(AddressRepository repository)

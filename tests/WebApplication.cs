@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -9,12 +10,14 @@ namespace CALTATO.Department.ANS.Tests
 {
     /// <summary>
     /// The web application's domain over a copy of 001's web root (Web.config, App_Data), with the
-    /// test assemblies in its bin/; tests run their bodies there as a request would.
+    /// test assemblies in its bin/; tests run their bodies there as a request would. The stand-in
+    /// program of stubs/ serves the remote services meanwhile.
     /// </summary>
     public sealed class WebApplication : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "ans-tests-" + Guid.NewGuid().ToString("N"));
         private readonly Domain domain;
+        private readonly Process stubs;
 
         public WebApplication()
         {
@@ -30,6 +33,10 @@ namespace CALTATO.Department.ANS.Tests
             foreach (var file in Directory.GetFiles(here, "*.dll").Concat(Directory.GetFiles(here, "*.exe")))
                 File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
             domain = (Domain)ApplicationHost.CreateApplicationHost(typeof(Domain), "/", root);
+
+            stubs = Process.Start(new ProcessStartInfo("mono", Path.Combine(here, "Stubs.exe")) { UseShellExecute = false, RedirectStandardOutput = true });
+            if (stubs.StandardOutput.ReadLine() != "ready")
+                throw new InvalidOperationException("the stand-in program did not start");
         }
 
         /// <summary>Runs the body in the web application's domain during a request.</summary>
@@ -40,6 +47,7 @@ namespace CALTATO.Department.ANS.Tests
 
         public void Dispose()
         {
+            stubs.Kill();
             Directory.Delete(root, true);
         }
 
