@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.Hosting;
 using CALTATO.Department.ANS.Utility;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
+using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociates;
 
 namespace Example
@@ -58,6 +59,11 @@ namespace Example
             foreach (var addon in addonClient.GetBAAddonQuickSearch("foothills"))
                 Console.WriteLine("BA add-on found: {0} {1} (active {2})", addon.BAKey, addon.BALegalName, addon.IsActive);
             addonClient.Close();
+
+            var baClient = new BusinessAssociateClient();
+            foreach (var ba in baClient.GetBAQuickSearch("northridge"))
+                Console.WriteLine("Business associate found: {0} {1} ({2})", ba.BAKey, ba.BALegalName, ba.BAIdentifier);
+            baClient.Close();
         }
 
         private static void PrintAddresses(AddressRepository repository)

@@ -6,6 +6,7 @@ using System.Configuration;
 using System.ServiceModel;
 using System.Threading;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
+using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
 
 namespace Stubs
 {
@@ -14,6 +15,7 @@ namespace Stubs
         public static void Main()
         {
             Open(new BAAddonStandIn(), typeof(IBAAddon), "BAAddon");
+            Open(new BusinessAssociateStandIn(), typeof(IBusinessAssociate), "BusinessAssociate");
             Console.WriteLine("ready");
             Thread.Sleep(Timeout.Infinite);
         }
