@@ -6,6 +6,7 @@ using System.Web.Hosting;
 using CALTATO.Department.ANS.Utility;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
+using CALTATO.Department.ANS.Web.Model.NaturalGasService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociates;
 
 namespace Example
@@ -64,6 +65,11 @@ namespace Example
             foreach (var ba in baClient.GetBAQuickSearch("northridge"))
                 Console.WriteLine("Business associate found: {0} {1} ({2})", ba.BAKey, ba.BALegalName, ba.BAIdentifier);
             baClient.Close();
+
+            var gasClient = new NaturalGasClient();
+            var price = gasClient.GetReferencePriceByDM(new DateTime(2026, 10, 1));
+            Console.WriteLine("Reference price for {0:yyyy-MM}: {1} {2} (approved {3})", price.DeliveryMonth, price.ReferencePrice, price.ProductCode, price.IsApproved);
+            gasClient.Close();
         }
 
         private static void PrintAddresses(AddressRepository repository)

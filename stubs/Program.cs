@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.Threading;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
+using CALTATO.Department.ANS.Web.Model.NaturalGasService;
 
 namespace Stubs
 {
@@ -16,6 +17,7 @@ namespace Stubs
         {
             Open(new BAAddonStandIn(), typeof(IBAAddon), "BAAddon");
             Open(new BusinessAssociateStandIn(), typeof(IBusinessAssociate), "BusinessAssociate");
+            Open(new NaturalGasStandIn(), typeof(INaturalGas), "NaturalGas");
             Console.WriteLine("ready");
             Thread.Sleep(Timeout.Infinite);
         }

@@ -20,13 +20,19 @@ namespace Stubs
             root = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName));
         }
 
-        /// <summary>
-        /// The records of type T: one element a record, named after the type, its attributes named
-        /// after the properties they set.
-        /// </summary>
-        public List<T> Of<T>() where T : new()
+        /// <summary>The value of an attribute of the data file's root.</summary>
+        public string Setting(string name)
         {
-            return root.Elements(typeof(T).Name).Select(e =>
+            return (string)root.Attribute(name);
+        }
+
+        /// <summary>
+        /// The records of type T: one element a record, named after the type (or as given), its
+        /// attributes named after the properties they set.
+        /// </summary>
+        public List<T> Of<T>(string elementName = null) where T : new()
+        {
+            return root.Elements(elementName ?? typeof(T).Name).Select(e =>
             {
                 var record = new T();
                 foreach (var attribute in e.Attributes())
