@@ -1,12 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.Web;
 using System.Web.Hosting;
 using CALTATO.Department.ANS.Utility;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
 using CALTATO.Department.ANS.Web.Model.NaturalGasService;
+using CALTATO.Department.ANS.Web.Model.SecurityService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociates;
 
 namespace Example
@@ -70,6 +72,10 @@ namespace Example
             var price = gasClient.GetReferencePriceByDM(new DateTime(2026, 10, 1));
             Console.WriteLine("Reference price for {0:yyyy-MM}: {1} {2} (approved {3})", price.DeliveryMonth, price.ReferencePrice, price.ProductCode, price.IsApproved);
             gasClient.Close();
+
+            var securityFactory = new ChannelFactory<ISecurity>("*");
+            Console.WriteLine("Roles of CALTATO\\jdoe: {0}", securityFactory.CreateChannel().GetUserRoles("jdoe", "CALTATO"));
+            securityFactory.Close();
         }
 
         private static void PrintAddresses(AddressRepository repository)

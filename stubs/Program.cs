@@ -8,6 +8,7 @@ using System.Threading;
 using CALTATO.Department.ANS.Web.Model.BAAddOnService;
 using CALTATO.Department.ANS.Web.Model.BusinessAssociateService;
 using CALTATO.Department.ANS.Web.Model.NaturalGasService;
+using CALTATO.Department.ANS.Web.Model.SecurityService;
 
 namespace Stubs
 {
@@ -18,6 +19,7 @@ namespace Stubs
             Open(new BAAddonStandIn(), typeof(IBAAddon), "BAAddon");
             Open(new BusinessAssociateStandIn(), typeof(IBusinessAssociate), "BusinessAssociate");
             Open(new NaturalGasStandIn(), typeof(INaturalGas), "NaturalGas");
+            Open(new SecurityStandIn(), typeof(ISecurity), "Security");
             Console.WriteLine("ready");
             Thread.Sleep(Timeout.Infinite);
         }
