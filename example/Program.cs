@@ -50,6 +50,7 @@ namespace Example
             PrintAddresses(repository);
             var added = repository.Add(new Address { BAKey = 1003, Purpose = "Surface", AddressDetails = "1 Main St", City = "Red Deer", Province = "AB", Zipcode = "T4N 1A1", Country = "Canada", Phone = "403-555-0199", Fax = "403-555-0198", Email = "surface@example.org" });
             Console.WriteLine("Add: {0}, {1}, key {2}", added.Item1, added.Item2, added.Item3);
+            Print(repository.GetAddresses().Single(a => a.AddressID == added.Item3));
             var edited = repository.Edit(new Address { AddressID = added.Item3, BAKey = 1003, Purpose = "Surface1", AddressDetails = "2 Main St", City = "Red Deer", Province = "AB", Zipcode = "T4N 1A2", Country = "Canada", Phone = "403-555-0199", Fax = "403-555-0198", Email = "surface@example.org" });
             Console.WriteLine("Edit: {0}, {1}", edited.Item1, edited.Item2);
             PrintAddresses(repository);
@@ -81,7 +82,12 @@ namespace Example
         private static void PrintAddresses(AddressRepository repository)
         {
             foreach (var a in repository.GetAddresses())
-                Console.WriteLine("Address {0} of BA {1}: {2}, {3}, {4}, {5} {6} ({7})", a.AddressID, a.BAKey, a.Purpose, a.AddressDetails, a.City, a.Province, a.Zipcode, a.Country);
+                Print(a);
+        }
+
+        private static void Print(Address a)
+        {
+            Console.WriteLine("Address {0} of BA {1}: {2}, {3}, {4}, {5} {6} ({7})", a.AddressID, a.BAKey, a.Purpose, a.AddressDetails, a.City, a.Province, a.Zipcode, a.Country);
         }
     }
 }
