@@ -8,6 +8,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using CALTATO.Department.ANS.Web.Model.NaturalGasService;
+using CALTATO.Department.CommLib.Common;
 
 namespace Stubs
 {
@@ -121,7 +122,7 @@ namespace Stubs
         /// <summary>The months whose workflow tasks hold the search string in month, name or status.</summary>
         public string[] NGWorkflowQuickSearch(string searchString)
         {
-            return tasks.Where(t => new[] { t.BusinessEntityId, t.TaskName, t.TaskStatus }.Any(v => Records.Matches(v, searchString, CALTATO.Department.CommLib.Common.Constants.SearchQualifiersStringField.Contains)))
+            return tasks.Where(t => new[] { t.BusinessEntityId, t.TaskName, t.TaskStatus }.Any(v => Records.Matches(v, searchString, Constants.SearchQualifiersStringField.Contains)))
                 .Select(t => t.BusinessEntityId).Distinct().ToArray();
         }
 
