@@ -39,14 +39,19 @@ namespace Stubs
             return date.Year == month.Year && date.Month == month.Month;
         }
 
-        /// <summary>The records of the last N months, counted back from the newest record's month.</summary>
-        private static T[] LastMonths<T>(List<T> records, Func<T, DateTime> date, int numberOfMonths)
+        /// <summary>The records from the first date that countBack gives for the newest record's date on.</summary>
+        private static T[] CountedBack<T>(List<T> records, Func<T, DateTime> date, Func<DateTime, DateTime> countBack)
         {
             if (records.Count == 0)
                 return new T[0];
-            var newest = records.Max(date);
-            var first = new DateTime(newest.Year, newest.Month, 1).AddMonths(1 - numberOfMonths);
+            var first = countBack(records.Max(date));
             return records.Where(r => date(r) >= first).OrderBy(date).ToArray();
+        }
+
+        /// <summary>The records of the last N months, counted back from the newest record's month.</summary>
+        private static T[] LastMonths<T>(List<T> records, Func<T, DateTime> date, int numberOfMonths)
+        {
+            return CountedBack(records, date, newest => new DateTime(newest.Year, newest.Month, 1).AddMonths(1 - numberOfMonths));
         }
 
         public NGAMPSummaryBo GetAMPSummaryByMarketDate(string yearMonth)
@@ -107,11 +112,7 @@ namespace Stubs
         /// <summary>The rates of the last N days, counted back from the newest rate's date.</summary>
         public BankOfCanadaRateBo[] GetBankOfCanadaRateByRange(int rangeOfDays)
         {
-            var rates = data.Of<BankOfCanadaRateBo>();
-            if (rates.Count == 0)
-                return new BankOfCanadaRateBo[0];
-            var first = rates.Max(r => r.ExchangeDate).Date.AddDays(1 - rangeOfDays);
-            return rates.Where(r => r.ExchangeDate >= first).OrderBy(r => r.ExchangeDate).ToArray();
+            return CountedBack(data.Of<BankOfCanadaRateBo>(), r => r.ExchangeDate, newest => newest.Date.AddDays(1 - rangeOfDays));
         }
 
         public BankOfCanadaRateBo[] GetBankOfCanadaRateByMonth(string yearMonth)
@@ -240,7 +241,7 @@ namespace Stubs
         public Task<Tuple<bool, string>> ApproveNGReferencePriceAsync(string calculationMonthYear, string approvalComments, bool isApproved) { return Task.FromResult(ApproveNGReferencePrice(calculationMonthYear, approvalComments, isApproved)); }
         public Task<Tuple<bool, string>> PublishNGReferencePriceAsync(string calculationMonthYear) { return Task.FromResult(PublishNGReferencePrice(calculationMonthYear)); }
         public Task<Tuple<bool, string>> MonthCloseNGReferencePriceAsync(string calculationMonthYear, string monthCloseComments) { return Task.FromResult(MonthCloseNGReferencePrice(calculationMonthYear, monthCloseComments)); }
-        public Task<Tuple<bool, string>> UpdateAdditionalDownloadAsync(CALTATO.Department.ANS.Web.Model.NaturalGasService.NGDownloadAttributesBo attributesBo, bool isSubmitted) { return Task.FromResult(UpdateAdditionalDownload(attributesBo, isSubmitted)); }
+        public Task<Tuple<bool, string>> UpdateAdditionalDownloadAsync(NGDownloadAttributesBo attributesBo, bool isSubmitted) { return Task.FromResult(UpdateAdditionalDownload(attributesBo, isSubmitted)); }
         public Task<NGDownloadAttributesExtendedBo> GetAdditionalDownloadDataAsync(string yearMonth) { return Task.FromResult(GetAdditionalDownloadData(yearMonth)); }
     }
 }
