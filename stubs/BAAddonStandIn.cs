@@ -28,8 +28,7 @@ namespace Stubs
 
         public BAAddonBo[] GetBAAddonQuickSearch(string searchCriteria)
         {
-            const Constants.SearchQualifiersStringField contains = Constants.SearchQualifiersStringField.Contains;
-            return addons.Where(a => Records.Matches(a.BALegalName, searchCriteria, contains) || Records.Matches(a.BAIdentifier, searchCriteria, contains)).ToArray();
+            return addons.Where(a => Records.AnyHolds(searchCriteria, a.BALegalName, a.BAIdentifier)).ToArray();
         }
 
         public BAAddonBo GetBAAddonbyKey(int? baKey, string IsConfidential)

@@ -13,7 +13,6 @@ namespace Stubs
     public class BusinessAssociateStandIn : IBusinessAssociate
     {
         private const Constants.SearchQualifiersStringField Exact = Constants.SearchQualifiersStringField.ExactMatch;
-        private const Constants.SearchQualifiersStringField Within = Constants.SearchQualifiersStringField.Contains;
         private readonly Records data = new Records("BusinessAssociate.xml");
 
         private T[] Where<T>(Func<T, bool> match) where T : new()
@@ -70,7 +69,7 @@ namespace Stubs
 
         public uprfdnBusinessAssociateQuickSearchForANS_Result[] GetBAQuickSearch(string basearchstring)
         {
-            return Where<uprfdnBusinessAssociateQuickSearchForANS_Result>(r => new[] { r.BALegalName, r.BAIdentifier, r.BALSASCode, r.IndividualFirstName, r.IndividualLastName }.Any(v => Records.Matches(v, basearchstring, Within)));
+            return Where<uprfdnBusinessAssociateQuickSearchForANS_Result>(r => Records.AnyHolds(basearchstring, r.BALegalName, r.BAIdentifier, r.BALSASCode, r.IndividualFirstName, r.IndividualLastName));
         }
 
         public uprfdnRepBAAmalgHistForANS_Result[] GetRepBAAmalgHist(int baKey)
@@ -205,7 +204,7 @@ namespace Stubs
 
         public BusinessAssociateBo[] GetBusinessAssociateQuickSearch(string searchKey)
         {
-            return Where<BusinessAssociateBo>(r => new[] { r.BALegalName, r.BAIdentifier, r.BALSASCode, r.IndividualFirstName, r.IndividualLastName }.Any(v => Records.Matches(v, searchKey, Within)));
+            return Where<BusinessAssociateBo>(r => Records.AnyHolds(searchKey, r.BALegalName, r.BAIdentifier, r.BALSASCode, r.IndividualFirstName, r.IndividualLastName));
         }
 
         public CodeTableBo[] GetCodeTableByKey(int codeTableKey, Constants.SearchQualifiersStringField searchQualifier)

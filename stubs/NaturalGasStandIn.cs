@@ -8,7 +8,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using CALTATO.Department.ANS.Web.Model.NaturalGasService;
-using CALTATO.Department.CommLib.Common;
 
 namespace Stubs
 {
@@ -123,7 +122,7 @@ namespace Stubs
         /// <summary>The months whose workflow tasks hold the search string in month, name or status.</summary>
         public string[] NGWorkflowQuickSearch(string searchString)
         {
-            return tasks.Where(t => new[] { t.BusinessEntityId, t.TaskName, t.TaskStatus }.Any(v => Records.Matches(v, searchString, Constants.SearchQualifiersStringField.Contains)))
+            return tasks.Where(t => Records.AnyHolds(searchString, t.BusinessEntityId, t.TaskName, t.TaskStatus))
                 .Select(t => t.BusinessEntityId).Distinct().ToArray();
         }
 

@@ -63,6 +63,12 @@ namespace Stubs
             }
         }
 
+        /// <summary>Whether any of the values holds wanted, as a quick search matches.</summary>
+        public static bool AnyHolds(string wanted, params string[] values)
+        {
+            return values.Any(v => Matches(v, wanted, Constants.SearchQualifiersStringField.Contains));
+        }
+
         /// <summary>Whether an optional search field is empty or matches.</summary>
         public static bool Narrows(string value, string wanted, Constants.SearchQualifiersStringField qualifier)
         {
