@@ -1,6 +1,8 @@
 // Stand-in for the remote natural gas service: keeps the records of NaturalGas.xml, answers every
 // operation from them and its parameters, and records the steps of the reference price workflow.
-// The price calculation itself is not done here: a month's calculation is read from the data file.
+// Updating a month's calculation adds the special adjustment to the price before it, and publishing
+// puts the month's price among the reference prices. The price before the special adjustment is not
+// worked out here: it is read from the data file.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -17,6 +19,7 @@ namespace Stubs
         private readonly Records data = new Records("NaturalGas.xml");
         private readonly string yearMonthFormat;
         private readonly List<CalculateRefPriceBo> calculations;
+        private readonly List<NGReferencePriceBo> prices;
         private readonly List<NGDownloadAttributesExtendedBo> downloads;
         private readonly List<TaskListBo> tasks;
 
@@ -24,6 +27,7 @@ namespace Stubs
         {
             yearMonthFormat = data.Setting("YearMonthFormat");
             calculations = data.Of<CalculateRefPriceBo>();
+            prices = data.Of<NGReferencePriceBo>();
             downloads = data.Of<NGDownloadAttributesExtendedBo>();
             tasks = data.Of<TaskListBo>();
         }
@@ -85,22 +89,22 @@ namespace Stubs
 
         public NGReferencePriceBo GetReferencePriceByKey(int key)
         {
-            return data.Of<NGReferencePriceBo>().FirstOrDefault(p => p.NGReferencePriceKey == key);
+            return prices.FirstOrDefault(p => p.NGReferencePriceKey == key);
         }
 
         public NGReferencePriceBo GetReferencePriceByDM(DateTime deliverymonth)
         {
-            return data.Of<NGReferencePriceBo>().FirstOrDefault(p => SameMonth(p.DeliveryMonth, deliverymonth));
+            return prices.FirstOrDefault(p => SameMonth(p.DeliveryMonth, deliverymonth));
         }
 
         public NGReferencePriceBo[] GetReferencePriceByRange(int rangeOfMonths)
         {
-            return LastMonths(data.Of<NGReferencePriceBo>(), p => p.DeliveryMonth, rangeOfMonths);
+            return LastMonths(prices, p => p.DeliveryMonth, rangeOfMonths);
         }
 
         public NGReferencePriceBo[] GetReferencePriceByYear(int rpYear)
         {
-            return data.Of<NGReferencePriceBo>().Where(p => p.DeliveryMonth.Year == rpYear).ToArray();
+            return prices.Where(p => p.DeliveryMonth.Year == rpYear).ToArray();
         }
 
         public BankOfCanadaRateBo[] GetBankOfCanadaRateByDate(DateTime exchangedate)
@@ -172,6 +176,7 @@ namespace Stubs
             return Step(calculationMonthYear, "Calculate", isSubmitted ? "Submitted" : "Saved", c =>
             {
                 c.SpecialAdjustment = specialAdjustment;
+                c.CalculatedNaturalGasRefPrice = c.PriceBeforeSpecialAdjustment + specialAdjustment;
                 c.CalculatePriceComments = calculationComments;
             });
         }
@@ -193,7 +198,21 @@ namespace Stubs
 
         public Tuple<bool, string> PublishNGReferencePrice(string calculationMonthYear)
         {
-            return Step(calculationMonthYear, "Publish", "Published", c => { });
+            return Step(calculationMonthYear, "Publish", "Published", c =>
+            {
+                var month = Month(calculationMonthYear);
+                var key = prices.Count == 0 ? 1 : prices.Max(p => p.NGReferencePriceKey) + 1;
+                prices.RemoveAll(p => SameMonth(p.DeliveryMonth, month));
+                prices.Add(new NGReferencePriceBo
+                {
+                    NGReferencePriceKey = key,
+                    DeliveryMonth = month,
+                    BusinessMonth = month.AddMonths(1),
+                    ReferencePrice = c.CalculatedNaturalGasRefPrice,
+                    SpecialAdjustment = c.SpecialAdjustment,
+                    IsApproved = GetNGTaskStatus("Approve", calculationMonthYear) == "Approved" ? "Y" : "N"
+                });
+            });
         }
 
         public Tuple<bool, string> MonthCloseNGReferencePrice(string calculationMonthYear, string monthCloseComments)

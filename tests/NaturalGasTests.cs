@@ -38,7 +38,8 @@ namespace CALTATO.Department.ANS.Tests
                 var client = new NaturalGasClient();
                 Assert.Equal(2.04m, client.GetReferencePriceByKey(22).ReferencePrice);
                 Assert.Equal(23, client.GetReferencePriceByDM(new DateTime(2026, 10, 1)).NGReferencePriceKey);
-                Assert.Equal(new[] { 22, 23 }, client.GetReferencePriceByRange(2).Select(p => p.NGReferencePriceKey).ToArray());
+                // the workflow test may have published 2026-11 already: it comes last when it is there
+                Assert.Equal(new[] { 22, 23 }, client.GetReferencePriceByRange(3).Select(p => p.NGReferencePriceKey).Take(2).ToArray());
                 Assert.Equal(21, client.GetReferencePriceByYear(2025).Single().NGReferencePriceKey);
             });
         }
@@ -78,6 +79,7 @@ namespace CALTATO.Department.ANS.Tests
                 Assert.True(client.UpdateNGReferencePrice("2026-11", 0.05m, true, "storage adjustment").Item1);
                 var calculation = client.RetrieveNGReferencePrice("2026-11");
                 Assert.Equal(0.05m, calculation.SpecialAdjustment);
+                Assert.Equal(2.52m, calculation.CalculatedNaturalGasRefPrice);
                 Assert.Equal("storage adjustment", calculation.CalculatePriceComments);
                 Assert.Equal("Submitted", client.GetNGTaskStatus("Calculate", "2026-11"));
 
@@ -87,6 +89,9 @@ namespace CALTATO.Department.ANS.Tests
 
                 Assert.True(client.PublishNGReferencePrice("2026-11").Item1);
                 Assert.Equal("Published", client.GetNGTaskStatus("Publish", "2026-11"));
+                var published = client.GetReferencePriceByDM(new DateTime(2026, 11, 1));
+                Assert.Equal(new object[] { 2.52m, 0.05m, "Y", new DateTime(2026, 12, 1) },
+                    new object[] { published.ReferencePrice, published.SpecialAdjustment, published.IsApproved, published.BusinessMonth });
 
                 Assert.True(client.MonthCloseNGReferencePrice("2026-11", "closed").Item1);
                 Assert.Equal("closed", client.RetrieveNGReferencePrice("2026-11").MonthCloseComments);
