@@ -42,6 +42,12 @@ namespace Stubs
             return date.Year == month.Year && date.Month == month.Month;
         }
 
+        /// <summary>One above the highest key held, or 1 when none is.</summary>
+        private static int NextKey<T>(List<T> records, Func<T, int> key)
+        {
+            return records.Count == 0 ? 1 : records.Max(key) + 1;
+        }
+
         /// <summary>The records from the first date that countBack gives for the newest record's date on.</summary>
         private static T[] CountedBack<T>(List<T> records, Func<T, DateTime> date, Func<DateTime, DateTime> countBack)
         {
@@ -164,7 +170,7 @@ namespace Stubs
             var task = tasks.FirstOrDefault(t => t.TaskName == taskName && t.BusinessEntityId == calculationMonthYear);
             if (task == null)
             {
-                task = new TaskListBo { TaskKey = tasks.Count == 0 ? 1 : tasks.Max(t => t.TaskKey) + 1, TaskName = taskName, BusinessEntityId = calculationMonthYear, InitiatedDate = DateTime.Now };
+                task = new TaskListBo { TaskKey = NextKey(tasks, t => t.TaskKey), TaskName = taskName, BusinessEntityId = calculationMonthYear, InitiatedDate = DateTime.Now };
                 tasks.Add(task);
             }
             task.TaskStatus = status;
@@ -201,7 +207,7 @@ namespace Stubs
             return Step(calculationMonthYear, "Publish", "Published", c =>
             {
                 var month = Month(calculationMonthYear);
-                var key = prices.Count == 0 ? 1 : prices.Max(p => p.NGReferencePriceKey) + 1;
+                var key = NextKey(prices, p => p.NGReferencePriceKey);
                 prices.RemoveAll(p => SameMonth(p.DeliveryMonth, month));
                 prices.Add(new NGReferencePriceBo
                 {
