@@ -50,6 +50,23 @@ namespace CALTATO.Department.ANS.Tests
         }
 
         [Fact]
+        public void AddWithoutFaxOrEmailStoresThemEmpty()
+        {
+            web.Run(() =>
+            {
+                var repository = new AddressRepository();
+                var address = NewAddress(0, "Red Deer");
+                address.Fax = null;
+                address.Email = null;
+                var added = repository.Add(address);
+                Assert.True(added.Item1);
+                var stored = repository.GetAddresses().Single(a => a.AddressID == added.Item3);
+                Assert.Equal("", stored.Fax);
+                Assert.Equal("", stored.Email);
+            });
+        }
+
+        [Fact]
         public void EditChangesTheAddressWithThatKey()
         {
             web.Run(() =>

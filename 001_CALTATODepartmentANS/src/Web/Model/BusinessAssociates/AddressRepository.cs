@@ -16,6 +16,9 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
         /// </summary>
         private readonly string fileName = HttpContext.Current.Server.MapPath("~/App_Data/ba_addr.xml");
 
+        /// <summary>Held while a request loads, changes and rewrites the file.</summary>
+        private static readonly object fileLock = new object();
+
         public AddressRepository()
         {
 
@@ -71,22 +74,25 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
 
         public Tuple<bool, string, int> Add(Address ba)
         {
-            var xDoc = XDocument.Load(fileName);
-            var root = xDoc.Element("BA_ADDRESSES");
+            lock (fileLock)
+            {
+                var xDoc = XDocument.Load(fileName);
+                var root = xDoc.Element("BA_ADDRESSES");
 
-            // The key is random in 5 to 9998, drawn again while an address already has it.
-            var keys = new HashSet<string>(root.Elements("Address").Select(a => (string)a.Attribute("BAAddressAddonKey")));
-            var random = new Random();
-            var randAddressID = random.Next(5, 9999);
-            while (keys.Contains(randAddressID.ToString()))
-                randAddressID = random.Next(5, 9999);
+                // The key is random in 5 to 9998, drawn again while an address already has it.
+                var keys = new HashSet<string>(root.Elements("Address").Select(a => (string)a.Attribute("BAAddressAddonKey")));
+                var random = new Random();
+                var randAddressID = random.Next(5, 9999);
+                while (keys.Contains(randAddressID.ToString()))
+                    randAddressID = random.Next(5, 9999);
 
-            root.Add(ToElement(randAddressID, ba));
+                root.Add(ToElement(randAddressID, ba));
 
-            // Rewrites the whole file; concurrent adds can overwrite each other.
-            xDoc.Save(fileName);
+                // Rewrites the whole file, under the lock so that concurrent adds keep each other's.
+                xDoc.Save(fileName);
 
-            return Tuple.Create(true, "Record Inserted Successfully", randAddressID);
+                return Tuple.Create(true, "Record Inserted Successfully", randAddressID);
+            }
         }
 
         private static XElement ToElement(int randAddressID, Address ba)
@@ -94,15 +100,15 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
             return new XElement("Address",
                               new XAttribute("BAAddressAddonKey", randAddressID),
                               new XAttribute("BAKey", ba.BAKey),
-                              new XAttribute("Purpose", ba.Purpose),
-                              new XAttribute("AddressLine", ba.AddressDetails),
-                              new XAttribute("City", ba.City),
-                              new XAttribute("ProvinceState", ba.Province),
-                              new XAttribute("PostalZipcode", ba.Zipcode),
-                              new XAttribute("Country", ba.Country),
-                              new XAttribute("BATelephoneNumber", ba.Phone),
-                              new XAttribute("BAFaxNumber", ba.Fax),
-                              new XAttribute("BAEmailAddress", ba.Email)
+                              new XAttribute("Purpose", ba.Purpose ?? string.Empty),
+                              new XAttribute("AddressLine", ba.AddressDetails ?? string.Empty),
+                              new XAttribute("City", ba.City ?? string.Empty),
+                              new XAttribute("ProvinceState", ba.Province ?? string.Empty),
+                              new XAttribute("PostalZipcode", ba.Zipcode ?? string.Empty),
+                              new XAttribute("Country", ba.Country ?? string.Empty),
+                              new XAttribute("BATelephoneNumber", ba.Phone ?? string.Empty),
+                              new XAttribute("BAFaxNumber", ba.Fax ?? string.Empty),
+                              new XAttribute("BAEmailAddress", ba.Email ?? string.Empty)
                             );
         }
 
@@ -111,13 +117,16 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
         /// </summary>
         public Tuple<bool, string> Edit(Address ba)
         {
-            var xDoc = XDocument.Load(fileName);
-            var elem = xDoc.Descendants("Address").FirstOrDefault(a => (string)a.Attribute("BAAddressAddonKey") == ba.AddressID.ToString());
-            if (elem == null)
-                return Tuple.Create(false, "Record Not Found");
+            lock (fileLock)
+            {
+                var xDoc = XDocument.Load(fileName);
+                var elem = xDoc.Descendants("Address").FirstOrDefault(a => (string)a.Attribute("BAAddressAddonKey") == ba.AddressID.ToString());
+                if (elem == null)
+                    return Tuple.Create(false, "Record Not Found");
 
-            elem.ReplaceWith(ToElement(ba.AddressID, ba));
-            xDoc.Save(fileName);
+                elem.ReplaceWith(ToElement(ba.AddressID, ba));
+                xDoc.Save(fileName);
+            }
 
             return Tuple.Create(true, "Record Updated Successfully");
         }
