@@ -9,7 +9,7 @@ using Xunit;
 namespace CALTATO.Department.ANS.Tests
 {
     /// <summary>
-    /// The web application's domain over a copy of 001's web root (Web.config, App_Data), with the
+    /// The web application's domain over a copy of the web root (Web.config, App_Data), with the
     /// test assemblies in its bin/; tests run their bodies there as a request would. The stand-in
     /// program of stubs/ serves the remote services meanwhile.
     /// </summary>
