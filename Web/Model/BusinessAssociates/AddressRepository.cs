@@ -46,12 +46,8 @@ namespace CALTATO.Department.ANS.Web.Model.BusinessAssociates
                               Email = ba.Attribute("BAEmailAddress").Value,
                           };
 
-            // Copying into a list runs the query once here, so the file is read and parsed before
-            // returning.
-            List<Address> item = new List<Address>();
-            item.AddRange(records.ToList());
-
-            return item;
+            // ToList runs the query once here, so the file is read and parsed before returning.
+            return records.ToList();
         }
 
         public Dictionary<String, String> GetAddressPurposes()
